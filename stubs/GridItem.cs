@@ -35,7 +35,7 @@ namespace XtremePropertyGrid.Stubs
 
         private List<GridItem> Siblings => parent?.children ?? grid.Categories;
 
-        internal IEnumerable<GridItem> Rows() => new[] { this }.Concat(Expanded ? children.SelectMany(child => child.Rows()) : []);
+        internal IEnumerable<GridItem> Rows() => Hidden ? [] : new[] { this }.Concat(Expanded ? children.SelectMany(child => child.Rows()) : []);
 
         public object Value
         {
@@ -74,10 +74,13 @@ namespace XtremePropertyGrid.Stubs
         public PropertyGridItem Parent => parent;
         public int Index => Siblings.IndexOf(this);
         public PropertyGridInplaceButtons InplaceButtons => buttons;
-        public PropertyGridItemMetrics ValueMetrics => throw new NotSupportedException();
-        public PropertyGridItemMetrics CaptionMetrics => throw new NotSupportedException();
+        public PropertyGridItemMetrics ValueMetrics { get; } = new ItemMetrics();
+        public PropertyGridItemMetrics CaptionMetrics { get; } = new ItemMetrics();
 
-        /// <summary>The literal with its prompt characters filled in order by the value's characters.</summary>
+        /// <summary>
+        /// The literal with its prompt characters filled in order by the value's characters; set, the
+        /// value becomes the characters typed where the literal has its prompt character.
+        /// </summary>
         public string MaskedText
         {
             get
@@ -97,7 +100,7 @@ namespace XtremePropertyGrid.Stubs
                 }
                 return new string(masked);
             }
-            set => throw new NotSupportedException();
+            set => Value = literal == null ? value : new string(value.Where((c, i) => i < literal.Length && literal[i] == prompt && c != prompt).ToArray());
         }
 
         public PropertyGridItem AddChildItem(PropertyItemType Type, string Title, object Value) => InsertChildItem(children.Count, Type, Title, Value);
@@ -202,6 +205,10 @@ namespace XtremePropertyGrid.Stubs
     }
 
     internal sealed class InplaceSpinButton : PropertyGridInplaceSpinButton
+    {
+    }
+
+    internal sealed class ItemMetrics : PropertyGridItemMetrics
     {
     }
 }

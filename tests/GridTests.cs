@@ -76,13 +76,18 @@ public class GridTests
         Option(due).Value = "None";
         note.EnsureVisible();
         note.StartEdit();
+        phone.Hidden = true;
 
         Assert.Equal("555-1234", phone.MaskedText);
+        phone.MaskedText = "555-98__";
+        Assert.Equal("55598", phone.Value);
+        Assert.Equal("555-98__", phone.MaskedText);
         Assert.Null(Option(due).Value);
         Assert.True(Option(category).Expanded && Option(due).Expanded);
         Assert.True(note.Selected);
         Assert.False(phone.Selected);
-        Assert.Equal([0, 60, PropertyGridControl.Width, 80], Rect(note));
+        Assert.Equal([0, 40, PropertyGridControl.Width, 60], Rect(note));
+        Assert.Equal([0, 0, 0, 0], Rect(phone));
     }
 
     [Fact]
