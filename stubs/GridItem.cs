@@ -132,7 +132,7 @@ namespace XtremePropertyGrid.Stubs
         public void SetMask(string Mask, string Literal, object Prompt)
         {
             literal = Literal;
-            prompt = Prompt is string text ? text[0] : '_';
+            prompt = Prompt is string { Length: > 0 } text ? text[0] : '_';
         }
 
         public void AllowNullDate(string NullValue) => nullDate = NullValue;

@@ -72,6 +72,7 @@ public class GridTests
         var note = Option(Option(due).AddChildItem(PropertyItemType.PropertyItemString, "Note"));
 
         phone.SetMask("000-0000", "___-____");
+        note.SetMask("00", "__", "");
         ((IPropertyGridItemDate)due).AllowNullDate("None");
         Option(due).Value = "None";
         note.EnsureVisible();
@@ -82,6 +83,8 @@ public class GridTests
         phone.MaskedText = "555-98__";
         Assert.Equal("55598", phone.Value);
         Assert.Equal("555-98__", phone.MaskedText);
+        note.Value = "4";
+        Assert.Equal("4_", note.MaskedText);
         Assert.Null(Option(due).Value);
         Assert.True(Option(category).Expanded && Option(due).Expanded);
         Assert.True(note.Selected);
