@@ -26,27 +26,27 @@ namespace XtremePropertyGrid
         /// listens.
         /// </summary>
         public _DPropertyGridEvents_MouseUpEventHandler m_MouseUpDelegate = null;
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Shift, int x, int y)
         {
-            if ((m_MouseUpDelegate != null))
+            if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
         public _DPropertyGridEvents_MouseDownEventHandler m_MouseDownDelegate = null;
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
-            if ((m_MouseDownDelegate != null))
+            if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
         public _DPropertyGridEvents_MouseMoveEventHandler m_MouseMoveDelegate = null;
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Shift, int x, int y)
         {
-            if ((m_MouseMoveDelegate != null))
+            if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
         public _DPropertyGridEvents_EditChangedEventHandler m_EditChangedDelegate = null;
@@ -54,19 +54,19 @@ namespace XtremePropertyGrid
         /// The string is passed by reference, so a handler may replace it and the new text reaches
         /// the grid once the call returns.
         /// </summary>
-        public void EditChanged(global::XtremePropertyGrid.PropertyGridItem a, ref string b)
+        public void EditChanged(PropertyGridItem Item, ref string Text)
         {
-            if ((m_EditChangedDelegate != null))
+            if (m_EditChangedDelegate != null)
             {
-                m_EditChangedDelegate(a, ref b);
+                m_EditChangedDelegate(Item, ref Text);
             }
         }
         public _DPropertyGridEvents_ExpandChangedEventHandler m_ExpandChangedDelegate = null;
-        public void ExpandChanged(global::XtremePropertyGrid.PropertyGridItem a)
+        public void ExpandChanged(PropertyGridItem Item)
         {
-            if ((m_ExpandChangedDelegate != null))
+            if (m_ExpandChangedDelegate != null)
             {
-                m_ExpandChangedDelegate(a);
+                m_ExpandChangedDelegate(Item);
             }
         }
         public _DPropertyGridEvents_AfterEditEventHandler m_AfterEditDelegate = null;
@@ -74,11 +74,11 @@ namespace XtremePropertyGrid
         /// Both the text and the flag are by reference; whatever the handler leaves in them is what
         /// the grid gets back.
         /// </summary>
-        public void AfterEdit(global::XtremePropertyGrid.PropertyGridItem a, ref string b, ref bool c)
+        public void AfterEdit(PropertyGridItem Item, ref string NewValue, ref bool Cancel)
         {
-            if ((m_AfterEditDelegate != null))
+            if (m_AfterEditDelegate != null)
             {
-                m_AfterEditDelegate(a, ref b, ref c);
+                m_AfterEditDelegate(Item, ref NewValue, ref Cancel);
             }
         }
         public _DPropertyGridEvents_RequestEditEventHandler m_RequestEditDelegate = null;
@@ -86,19 +86,19 @@ namespace XtremePropertyGrid
         /// The flag is by reference, so its value after the handler returns is what the grid sees;
         /// with no handler it keeps the value the grid passed.
         /// </summary>
-        public void RequestEdit(global::XtremePropertyGrid.PropertyGridItem a, ref bool b)
+        public void RequestEdit(PropertyGridItem Item, ref bool Cancel)
         {
-            if ((m_RequestEditDelegate != null))
+            if (m_RequestEditDelegate != null)
             {
-                m_RequestEditDelegate(a, ref b);
+                m_RequestEditDelegate(Item, ref Cancel);
             }
         }
         public _DPropertyGridEvents_CancelEditEventHandler m_CancelEditDelegate = null;
-        public void CancelEdit(global::XtremePropertyGrid.PropertyGridItem a)
+        public void CancelEdit(PropertyGridItem Item)
         {
-            if ((m_CancelEditDelegate != null))
+            if (m_CancelEditDelegate != null)
             {
-                m_CancelEditDelegate(a);
+                m_CancelEditDelegate(Item);
             }
         }
         public _DPropertyGridEvents_KeyDownEventHandler m_KeyDownDelegate = null;
@@ -106,43 +106,43 @@ namespace XtremePropertyGrid
         /// The first argument is by reference, so a handler may change it before the grid continues
         /// handling the key.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
-            if ((m_KeyDownDelegate != null))
+            if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
         public _DPropertyGridEvents_KeyUpEventHandler m_KeyUpDelegate = null;
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
-            if ((m_KeyUpDelegate != null))
+            if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
         public _DPropertyGridEvents_VerbClickEventHandler m_VerbClickDelegate = null;
-        public void VerbClick(global::XtremePropertyGrid.PropertyGridVerb a)
+        public void VerbClick(PropertyGridVerb Verb)
         {
-            if ((m_VerbClickDelegate != null))
+            if (m_VerbClickDelegate != null)
             {
-                m_VerbClickDelegate(a);
+                m_VerbClickDelegate(Verb);
             }
         }
         public _DPropertyGridEvents_RClickEventHandler m_RClickDelegate = null;
-        public void RClick(global::XtremePropertyGrid.PropertyGridItem a)
+        public void RClick(PropertyGridItem Item)
         {
-            if ((m_RClickDelegate != null))
+            if (m_RClickDelegate != null)
             {
-                m_RClickDelegate(a);
+                m_RClickDelegate(Item);
             }
         }
         public _DPropertyGridEvents_DblClickEventHandler m_DblClickDelegate = null;
-        public void DblClick(global::XtremePropertyGrid.PropertyGridItem a)
+        public void DblClick(PropertyGridItem Item)
         {
-            if ((m_DblClickDelegate != null))
+            if (m_DblClickDelegate != null)
             {
-                m_DblClickDelegate(a);
+                m_DblClickDelegate(Item);
             }
         }
         public _DPropertyGridEvents_InplaceButtonDownEventHandler m_InplaceButtonDownDelegate = null;
@@ -150,27 +150,27 @@ namespace XtremePropertyGrid
         /// The object argument is by reference, so a handler may hand a value back to the grid
         /// through it.
         /// </summary>
-        public void InplaceButtonDown(global::XtremePropertyGrid.PropertyGridInplaceButton a, ref object b)
+        public void InplaceButtonDown(PropertyGridInplaceButton Button, ref object Value)
         {
-            if ((m_InplaceButtonDownDelegate != null))
+            if (m_InplaceButtonDownDelegate != null)
             {
-                m_InplaceButtonDownDelegate(a, ref b);
+                m_InplaceButtonDownDelegate(Button, ref Value);
             }
         }
         public _DPropertyGridEvents_ValueChangedEventHandler m_ValueChangedDelegate = null;
-        public void ValueChanged(global::XtremePropertyGrid.PropertyGridItem a)
+        public void ValueChanged(PropertyGridItem Item)
         {
-            if ((m_ValueChangedDelegate != null))
+            if (m_ValueChangedDelegate != null)
             {
-                m_ValueChangedDelegate(a);
+                m_ValueChangedDelegate(Item);
             }
         }
         public _DPropertyGridEvents_SelectionChangedEventHandler m_SelectionChangedDelegate = null;
-        public void SelectionChanged(global::XtremePropertyGrid.PropertyGridItem a)
+        public void SelectionChanged(PropertyGridItem Item)
         {
-            if ((m_SelectionChangedDelegate != null))
+            if (m_SelectionChangedDelegate != null)
             {
-                m_SelectionChangedDelegate(a);
+                m_SelectionChangedDelegate(Item);
             }
         }
         public _DPropertyGridEvents_PropertySortChangedEventHandler m_PropertySortChangedDelegate = null;
@@ -180,7 +180,7 @@ namespace XtremePropertyGrid
         /// </summary>
         public void PropertySortChanged()
         {
-            if ((m_PropertySortChangedDelegate != null))
+            if (m_PropertySortChangedDelegate != null)
             {
                 m_PropertySortChangedDelegate();
             }
