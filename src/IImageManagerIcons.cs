@@ -33,7 +33,7 @@ namespace XtremePropertyGrid
         /// </summary>
         [DispId(14), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void LoadBitmapFromResource(int Module, int Resource, [In, MarshalAs(UnmanagedType.Struct)] object Commands, XTPImageState imageState);
-        [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(16), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void LoadIconFromResource(int Module, int Resource, int Command, XTPImageState imageState);
         [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void RemoveAll();
